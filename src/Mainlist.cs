@@ -677,16 +677,6 @@ namespace WhenWasThat
 
 
         }
-        private void 事柄マスタ編集ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            
-                Kmst kmst2 = new Kmst();
-                kmst2.frmMain = this;
-                kmst2.Ft = listView1.Font;
-                kmst2.ShowDialog();
-                Dsplist();
-          
-        }
         private void パスワード設定ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataRow row1 = this.wwtDataSet.tblPswd.Rows[0];

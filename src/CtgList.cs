@@ -1,0 +1,10 @@
+// PLACEHOLDER: to be replaced by the real form
+using System.Drawing;
+using System.Windows.Forms;
+namespace WhenWasThat
+{
+    public partial class CtgList : Form
+    {
+        internal Mainlist frmM; internal Font Ft;
+    }
+}

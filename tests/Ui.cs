@@ -18,11 +18,14 @@ namespace WhenWasThat.Tests
     {
         static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
         static readonly HashSet<Form> answered = new HashSet<Form>();
+        static readonly List<string> faults = new List<string>();
         static Timer timer;
 
         /// <summary>A new DataDirectory holding a database made from wwt.sql, or from the given SQL.</summary>
         public static string NewDatabase(string sql = null)
         {
+            answers.Clear();
+            faults.Clear();
             string dir = Path.Combine(Path.GetTempPath(), "wwt-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Sql(dir, sql ?? File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wwt.sql")));
@@ -66,19 +69,40 @@ namespace WhenWasThat.Tests
             foreach (var a in actions) answers.Enqueue(a);
         }
 
+        /// <summary>Fails when an answer went unused, a dialog came unasked or an answer failed; starts afresh.</summary>
         public static void AssertAllAnswered()
         {
-            Assert.Empty(answers);
+            int left = answers.Count;
+            answers.Clear();
+            var found = new List<string>(faults);
+            faults.Clear();
+            Assert.Empty(found);
+            Assert.Equal(0, left);
         }
 
+        // A dialog that no answer waits for, or whose answer fails, is closed so that the test goes on.
+        // The answer runs from the dialog's own message loop, not inside the tick, so that a message
+        // box that it raises is answered in turn.
         static void Reply()
         {
             foreach (Form f in Application.OpenForms)
             {
                 if (f.Modal && f.Visible && answered.Add(f))
                 {
-                    Assert.NotEmpty(answers);
-                    answers.Dequeue()(f);
+                    Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : null;
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            if (answer == null) throw new InvalidOperationException("unexpected dialog");
+                            answer(f);
+                        }
+                        catch (Exception ex)
+                        {
+                            faults.Add(f.Text + ": " + ex.Message);
+                            f.DialogResult = DialogResult.Cancel;
+                        }
+                    }));
                     return;
                 }
             }

@@ -446,6 +446,8 @@ namespace WhenWasThat
                 Location = new Point((scrWidth - this.Width) / 2 - 20, (scrHieght - this.Height) / 2 - 20);
                
             }
+            // Autoscaling may have scaled the list again after SizeChanged had fitted it, so it is fitted once more.
+            Mainlist_SizeChanged(sender, e);
         }
        
         /// <summary>
@@ -885,7 +887,17 @@ namespace WhenWasThat
             }
 
             int itemSlt = sc[0];
-            DataRow kRow = wwtDataSet.mstK.Rows.Find(dVList[itemSlt]["ID"]);
+            Recalc(Convert.ToInt64(dVList[itemSlt]["ID"]));
+            Dsplist();
+        }
+
+        /// <summary>
+        /// Recomputes the item's last, unitp, sNum and sID from its movements in tblTr. Called by
+        /// 再計算 and by Sublist after each addition or deletion.
+        /// </summary>
+        internal void Recalc(long kID)
+        {
+            DataRow kRow = wwtDataSet.mstK.Rows.Find(kID);
 
             DataView dVtr = new DataView(this.wwtDataSet.tblTr, "kID=" + kRow["ID"].ToString(), "kdate DESC,ID DESC", DataViewRowState.CurrentRows);
             int last = 0;
@@ -955,7 +967,6 @@ namespace WhenWasThat
                 }
                 unitpz += Convert.ToInt64(dVtr2[i]["price"]); 
             }
-            Dsplist();
         }
 
         private void Mainlist_SizeChanged(object sender, EventArgs e)

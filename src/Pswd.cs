@@ -1,10 +1,13 @@
-// PLACEHOLDER: to be replaced by the real form
-using System.Drawing;
+using System;
 using System.Windows.Forms;
+
 namespace WhenWasThat
 {
     public partial class Pswd : Form
     {
-        internal TextBox textBoxPass = new TextBox();
+        public Pswd()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -1,10 +1,14 @@
-// PLACEHOLDER: to be replaced by the real form
-using System.Drawing;
+using System;
 using System.Windows.Forms;
+
 namespace WhenWasThat
 {
     public partial class Version : Form
     {
-
+        public Version()
+        {
+            InitializeComponent();
+            labelVersion.Text = "バージョン " + Application.ProductVersion;
+        }
     }
 }

@@ -3,7 +3,6 @@
 // SQLite through Mono.Data.Sqlite. Only the members that the program calls are here.
 using System;
 using System.Data;
-using System.IO;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -12,11 +11,11 @@ namespace System.Data.OleDb
     public class OleDbConnection
     {
         internal readonly SqliteConnection inner;
-        internal readonly string path;
         internal OleDbDataReader reader;
 
         public OleDbConnection(string connectionString)
         {
+            string path = "";
             // Provider and Jet OLEDB:Database Password are Jet's; only Data Source is kept.
             foreach (string part in connectionString.Split(';'))
             {
@@ -31,12 +30,9 @@ namespace System.Data.OleDb
             inner = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True");
         }
 
+        // As with Jet, a missing database file is an error (FailIfMissing), not a new empty file.
         public void Open()
         {
-            if (!File.Exists(path))
-            {
-                throw new FileNotFoundException("Could not find file '" + path + "'.", path);
-            }
             inner.Open();
         }
 

@@ -859,7 +859,12 @@ namespace WhenWasThat
         {
             try
             {
-                Process.Start(wrkDir + "wwthelp.txt");
+                // Mono's shell execute hands a file that is not executable to no viewer (Access
+                // denied), so there the help file is given to xdg-open; a missing one still fails below.
+                if (Type.GetType("Mono.Runtime") != null && File.Exists(wrkDir + "wwthelp.txt"))
+                    Process.Start("xdg-open", "\"" + wrkDir + "wwthelp.txt\"");
+                else
+                    Process.Start(wrkDir + "wwthelp.txt");
             }
             catch
             {

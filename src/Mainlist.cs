@@ -812,6 +812,7 @@ namespace WhenWasThat
                             alduc = true;
                             Font purA = new Font(listView1.Font.Name, listView1.Font.Size, FontStyle.Bold);
                             e.Graphics.DrawString(e.SubItem.Text, purA, Brushes.Red, stringRect, sf);
+                            purA.Dispose();
 
                         }
                     }
@@ -844,8 +845,11 @@ namespace WhenWasThat
                 {
                     Pen myPen = new Pen(Color.DarkSeaGreen, 1);
                     e.Graphics.DrawLine(myPen, e.Bounds.X, e.Bounds.Y, e.Bounds.X + e.Bounds.Width, e.Bounds.Y);
+                    myPen.Dispose();
                 }
             }
+            sf.Dispose();
+            tcol1.Dispose();
         }
 
         private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -26,10 +26,10 @@ namespace WhenWasThat {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Mainlist));
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.事柄マスタ編集ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.パスワード設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.カテゴリー編集ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.フォント設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.パスワード設定ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.パスワード設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.カテゴリー列ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ヘルプToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.使い方ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -84,8 +84,8 @@ namespace WhenWasThat {
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.事柄マスタ編集ToolStripMenuItem,
-            this.パスワード設定ToolStripMenuItem,
+            this.カテゴリー編集ToolStripMenuItem,
+            this.設定ToolStripMenuItem,
             this.ヘルプToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -94,24 +94,24 @@ namespace WhenWasThat {
             this.menuStrip1.Text = "menuStrip1";
             this.menuStrip1.Enter += new System.EventHandler(this.menuStrip1_Enter);
             // 
-            // 事柄マスタ編集ToolStripMenuItem
+            // カテゴリー編集ToolStripMenuItem
             // 
-            this.事柄マスタ編集ToolStripMenuItem.Name = "事柄マスタ編集ToolStripMenuItem";
-            this.事柄マスタ編集ToolStripMenuItem.Size = new System.Drawing.Size(104, 22);
-            this.事柄マスタ編集ToolStripMenuItem.Text = "カテゴリー編集";
-            this.事柄マスタ編集ToolStripMenuItem.Click += new System.EventHandler(this.事柄マスタ編集ToolStripMenuItem_Click_1);
+            this.カテゴリー編集ToolStripMenuItem.Name = "カテゴリー編集ToolStripMenuItem";
+            this.カテゴリー編集ToolStripMenuItem.Size = new System.Drawing.Size(104, 22);
+            this.カテゴリー編集ToolStripMenuItem.Text = "カテゴリー編集";
+            this.カテゴリー編集ToolStripMenuItem.Click += new System.EventHandler(this.カテゴリー編集ToolStripMenuItem_Click);
             // 
-            // パスワード設定ToolStripMenuItem
+            // 設定ToolStripMenuItem
             // 
-            this.パスワード設定ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.設定ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.フォント設定ToolStripMenuItem,
-            this.パスワード設定ToolStripMenuItem1,
+            this.パスワード設定ToolStripMenuItem,
             this.カテゴリー列ToolStripMenuItem,
             this.アラーム表示ToolStripMenuItem});
-            this.パスワード設定ToolStripMenuItem.Name = "パスワード設定ToolStripMenuItem";
-            this.パスワード設定ToolStripMenuItem.Size = new System.Drawing.Size(44, 22);
-            this.パスワード設定ToolStripMenuItem.Text = "設定";
-            this.パスワード設定ToolStripMenuItem.MouseEnter += new System.EventHandler(this.menuStrip1_Enter);
+            this.設定ToolStripMenuItem.Name = "設定ToolStripMenuItem";
+            this.設定ToolStripMenuItem.Size = new System.Drawing.Size(44, 22);
+            this.設定ToolStripMenuItem.Text = "設定";
+            this.設定ToolStripMenuItem.MouseEnter += new System.EventHandler(this.menuStrip1_Enter);
             // 
             // フォント設定ToolStripMenuItem
             // 
@@ -120,12 +120,12 @@ namespace WhenWasThat {
             this.フォント設定ToolStripMenuItem.Text = "フォント設定";
             this.フォント設定ToolStripMenuItem.Click += new System.EventHandler(this.フォント設定ToolStripMenuItem_Click);
             // 
-            // パスワード設定ToolStripMenuItem1
+            // パスワード設定ToolStripMenuItem
             // 
-            this.パスワード設定ToolStripMenuItem1.Name = "パスワード設定ToolStripMenuItem1";
-            this.パスワード設定ToolStripMenuItem1.Size = new System.Drawing.Size(160, 22);
-            this.パスワード設定ToolStripMenuItem1.Text = "パスワード設定";
-            this.パスワード設定ToolStripMenuItem1.Click += new System.EventHandler(this.パスワード設定ToolStripMenuItem_Click);
+            this.パスワード設定ToolStripMenuItem.Name = "パスワード設定ToolStripMenuItem";
+            this.パスワード設定ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.パスワード設定ToolStripMenuItem.Text = "パスワード設定";
+            this.パスワード設定ToolStripMenuItem.Click += new System.EventHandler(this.パスワード設定ToolStripMenuItem_Click);
             // 
             // カテゴリー列ToolStripMenuItem
             // 
@@ -415,7 +415,7 @@ namespace WhenWasThat {
             this.Name = "Mainlist";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "わが家の在庫管理";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Mainlist_Load);
             this.SizeChanged += new System.EventHandler(this.Mainlist_SizeChanged);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Mainlist_FormClosing);
             this.menuStrip1.ResumeLayout(false);
@@ -442,7 +442,7 @@ namespace WhenWasThat {
         private System.Windows.Forms.ColumnHeader columnHeaderZS;
         private System.Windows.Forms.ColumnHeader columnHeaderZU;
         private System.Windows.Forms.ColumnHeader columnHeader5;
-        private System.Windows.Forms.ToolStripMenuItem 事柄マスタ編集ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem カテゴリー編集ToolStripMenuItem;
         internal wwtDataSet wwtDataSet;
         private System.Windows.Forms.BindingSource mstKBindingSource;
         private WhenWasThat.wwtDataSetTableAdapters.mstKTableAdapter mstKTableAdapter;
@@ -450,12 +450,12 @@ namespace WhenWasThat {
         private WhenWasThat.wwtDataSetTableAdapters.tblTrTableAdapter tblTrTableAdapter;
         private System.Windows.Forms.BindingSource tblPswdBindingSource;
         private WhenWasThat.wwtDataSetTableAdapters.tblPswdTableAdapter tblPswdTableAdapter;
-        private System.Windows.Forms.ToolStripMenuItem パスワード設定ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 設定ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ヘルプToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 使い方ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem バージョン情報ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem フォント設定ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem パスワード設定ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem パスワード設定ToolStripMenuItem;
         private System.Windows.Forms.FontDialog fontDialog1;
         private System.Windows.Forms.ColumnHeader columnHeader6;
         private System.Windows.Forms.ColumnHeader columnHeaderZK;

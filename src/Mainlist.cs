@@ -71,7 +71,7 @@ namespace WhenWasThat
 
 
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Mainlist_Load(object sender, EventArgs e)
         {
             tukuru();
 
@@ -402,8 +402,8 @@ namespace WhenWasThat
                     else
                     {
                         listView1.Enabled = false;
-                        事柄マスタ編集ToolStripMenuItem.Enabled = false;
-                        パスワード設定ToolStripMenuItem.Enabled = false;
+                        カテゴリー編集ToolStripMenuItem.Enabled = false;
+                        設定ToolStripMenuItem.Enabled = false;
 
                         break;
                     }
@@ -504,7 +504,7 @@ namespace WhenWasThat
                 row1["fcolor"] = dViewK[i]["fcolor"];
                 row1["minzai"] = dViewK[i]["minzai"];
                 // Every item's ctgID must exist in tblCtg, otherwise Find returns null and the
-                // next line throws. The default category with ID 0 in Form1_Load covers items that
+                // next line throws. The default category with ID 0 in Mainlist_Load covers items that
                 // have just been migrated.
                 DataRow kRow = wwtDataSet.tblCtg.Rows.Find(row1["ctgID"]);
 
@@ -1028,7 +1028,7 @@ namespace WhenWasThat
 
         }
 
-        private void 事柄マスタ編集ToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void カテゴリー編集ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CtgList ctgls = new CtgList();
             ctgls.frmM = this;

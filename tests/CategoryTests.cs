@@ -116,7 +116,7 @@ namespace WhenWasThat.Tests
                     Press(f, "buttonClose");
                 },
                 Ui.Message("削除できません"), Ui.Message("「薬」を削除します", DialogResult.Yes));
-            Ui.Click(main, "事柄マスタ編集ToolStripMenuItem");
+            Ui.Click(main, "カテゴリー編集ToolStripMenuItem");
             Ui.AssertAllAnswered();
             Assert.Equal("その他,食品,日用品,薬3", mid);
             Assert.Equal(new object[] { "すべて", "その他", "食品", "日用品" }, Combo(main).Items.Cast<object>());

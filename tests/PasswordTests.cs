@@ -42,7 +42,7 @@ namespace WhenWasThat.Tests
             Ui.Answer(f => Ui.Control<Button>(f, "buttonCancel").PerformClick());
             var main = Ui.Open();
             Assert.False(Ui.List(main).Enabled);
-            Assert.False(Ui.Field<ToolStripMenuItem>(main, "パスワード設定ToolStripMenuItem").Enabled);
+            Assert.False(Ui.Field<ToolStripMenuItem>(main, "設定ToolStripMenuItem").Enabled);
             Assert.Empty(Ui.Field<ToolStripComboBox>(main, "comboBoxCtg").Items);
             main.Close();
         }
@@ -56,7 +56,7 @@ namespace WhenWasThat.Tests
                 f => { Type("new", "neu")(f); stayed = f.DialogResult == DialogResult.None; Type("new", "new")(f); },
                 Ui.Message("一致しません"));
             var main = Ui.Open();
-            Ui.Click(main, "パスワード設定ToolStripMenuItem1");
+            Ui.Click(main, "パスワード設定ToolStripMenuItem");
             main.Close();
             Ui.AssertAllAnswered();
             Assert.True(stayed);

@@ -49,7 +49,7 @@ namespace WhenWasThat.Tests
             return table;
         }
 
-        /// <summary>Shows the window, so that its Load runs Form1_Load.</summary>
+        /// <summary>Shows the window, so that its Load runs Mainlist_Load.</summary>
         public static Mainlist Open()
         {
             if (timer == null)

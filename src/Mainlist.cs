@@ -434,7 +434,7 @@ namespace WhenWasThat
 
                 Rectangle scrrct = Screen.PrimaryScreen.Bounds;
                 
-                int scrHieght = scrrct.Height;
+                int scrHeight = scrrct.Height;
                 int scrWidth = Screen.PrimaryScreen.Bounds.Width;
 
                 Size = new Size(fw, fh);
@@ -443,7 +443,7 @@ namespace WhenWasThat
                 listView1.Height = ClientSize.Height - 55;
                 this.StartPosition = FormStartPosition.Manual;
                 // Centers the window on the primary screen, shifted 20 pixels up and to the left.
-                Location = new Point((scrWidth - this.Width) / 2 - 20, (scrHieght - this.Height) / 2 - 20);
+                Location = new Point((scrWidth - this.Width) / 2 - 20, (scrHeight - this.Height) / 2 - 20);
                
             }
             // Autoscaling may have scaled the list again after SizeChanged had fitted it, so it is fitted once more.
@@ -537,7 +537,6 @@ namespace WhenWasThat
                 String nDay = "";
                 String nIO = "";
                 String nmemo = "";
-                String stm1 = "";
                 String zkei1 = "";
 
                 nLast = string.Format("{0:0}", dVList[i]["last"]);
@@ -554,8 +553,8 @@ namespace WhenWasThat
                 {
                     DataRowView dvTr0;
                     dvTr0 = dViewTr[0];
-                    DateTime mkr1 = Convert.ToDateTime(dvTr0["kdate"]);
-                    nDay = string.Format("{0:yy/MM/dd(ddd) HH:mm}", mkr1);
+                    DateTime kdate = Convert.ToDateTime(dvTr0["kdate"]);
+                    nDay = string.Format("{0:yy/MM/dd(ddd) HH:mm}", kdate);
                     if (Convert.ToBoolean(dvTr0["inoFlg"]))
                     {
                         nIO = "入庫";
@@ -609,17 +608,17 @@ namespace WhenWasThat
             
 
 
-            Sublist tio = new Sublist(kSelcID);
+            Sublist sublist = new Sublist(kSelcID);
          
-            tio.Text = dVList[itemSlt]["name"].ToString()+" 履歴";
-            tio.frmMain = this;
-            tio.Ft = listView1.Font;
-            tio.datewdth = columnHeaderD.Width;
-            tio.zkwdth = columnHeaderZK.Width;
-            tio.zswdth = columnHeaderZS.Width;
-            tio.zuwdth = columnHeaderZU.Width;
+            sublist.Text = dVList[itemSlt]["name"].ToString()+" 履歴";
+            sublist.frmMain = this;
+            sublist.Ft = listView1.Font;
+            sublist.datewdth = columnHeaderD.Width;
+            sublist.zkwdth = columnHeaderZK.Width;
+            sublist.zswdth = columnHeaderZS.Width;
+            sublist.zuwdth = columnHeaderZU.Width;
             
-            tio.ShowDialog();
+            sublist.ShowDialog();
             // The list is refreshed after the dialog because the history may have changed stock
             // and price.
             Dsplist();
@@ -657,12 +656,12 @@ namespace WhenWasThat
             
             row1["ftn"] = listView1.Font.Name;
             row1["ftsz"] = listView1.Font.Size;
-            int fond1 = 0;
+            int ftst = 0;
             // Italic adds 1 and bold adds 2, which gives the values 0 to 3 that fontset reads
             // back.
-            if (listView1.Font.Italic) fond1++;
-            if (listView1.Font.Bold) fond1 += 2;
-            row1["ftst"] = fond1;
+            if (listView1.Font.Italic) ftst++;
+            if (listView1.Font.Bold) ftst += 2;
+            row1["ftst"] = ftst;
             //save in font
             
 
@@ -704,9 +703,9 @@ namespace WhenWasThat
                     }
                 }
             }
-            PswdSet pswdtar = new PswdSet();
-            pswdtar.frmMain = this;
-            pswdtar.ShowDialog();
+            PswdSet pswdSet = new PswdSet();
+            pswdSet.frmMain = this;
+            pswdSet.ShowDialog();
 
 
             SaveItem_Click(sender, e);
@@ -768,20 +767,16 @@ namespace WhenWasThat
             }
             Rectangle stringRect = new Rectangle(e.Bounds.X+6, e.Bounds.Y+1, e.Bounds.Width-12, e.Bounds.Height);
 
-            Rectangle boundsrect = new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
             // fcolor holds an ARGB integer, as produced by Color.ToArgb.
             SolidBrush tcol1 = new SolidBrush(Color.FromArgb(Convert.ToInt32(dVList[e.Item.Index]["fcolor"])));
 
              if (!e.Item.Selected)
             {
-                int bazu;
                 // Even rows get a striped background; selected rows are painted over in the
                 // highlight color instead.
-                bazu = e.Item.Index % 2;
-
-                if (bazu == 0)
+                if (e.Item.Index % 2 == 0)
                 {
-                    e.Graphics.FillRectangle(Brushes.LemonChiffon, boundsrect);
+                    e.Graphics.FillRectangle(Brushes.LemonChiffon, e.Bounds);
                 }
 
                 if (almflg == 0)
@@ -798,25 +793,23 @@ namespace WhenWasThat
                 else if (almflg == 1)
                 {
 
-                    Boolean alduc = false;
+                    Boolean alarmDrawn = false;
                     // Columns 1 and 2 (name and quantity) turn red and bold when stock is at or
                     // below the minimum, including when stock equals the minimum.
                     if (e.Header.Index == 2 || e.Header.Index == 1)
                     {
-                        Int64 ast1 = 0;
-                        Int64 amz1 = 0;
-                        ast1 = Convert.ToInt64(dVList[e.Item.Index]["last"]);
-                        amz1 = Convert.ToInt64(dVList[e.Item.Index]["minzai"]);
-                        if (amz1 >= ast1)
+                        Int64 last = Convert.ToInt64(dVList[e.Item.Index]["last"]);
+                        Int64 minzai = Convert.ToInt64(dVList[e.Item.Index]["minzai"]);
+                        if (minzai >= last)
                         {
-                            alduc = true;
-                            Font purA = new Font(listView1.Font.Name, listView1.Font.Size, FontStyle.Bold);
-                            e.Graphics.DrawString(e.SubItem.Text, purA, Brushes.Red, stringRect, sf);
-                            purA.Dispose();
+                            alarmDrawn = true;
+                            Font boldFont = new Font(listView1.Font.Name, listView1.Font.Size, FontStyle.Bold);
+                            e.Graphics.DrawString(e.SubItem.Text, boldFont, Brushes.Red, stringRect, sf);
+                            boldFont.Dispose();
 
                         }
                     }
-                    if (!alduc)
+                    if (!alarmDrawn)
                     {
                         if (e.Header.Index != 0)
                         {
@@ -833,7 +826,7 @@ namespace WhenWasThat
             }
             else
             {
-                e.Graphics.FillRectangle(SystemBrushes.Highlight, boundsrect);
+                e.Graphics.FillRectangle(SystemBrushes.Highlight, e.Bounds);
                 e.Graphics.DrawString(e.SubItem.Text, listView1.Font, Brushes.White, stringRect, sf);
             }
            
@@ -1157,18 +1150,18 @@ namespace WhenWasThat
 
             for (int i = 0; i < sc.Count; i++)
             {
-                DataRowView drowV1 = (DataRowView)dVList[sc[i]];
+                DataRowView drowV1 = dVList[sc[i]];
                 fromlist.Add(Convert.ToInt64(drowV1["ID"]));
 
             }
-            CtgChg wk2 = new CtgChg();
-            wk2.frmM = this;
-            wk2.Ft = listView1.Font;
-            if (wk2.ShowDialog() == DialogResult.OK)
+            CtgChg ctgChg = new CtgChg();
+            ctgChg.frmM = this;
+            ctgChg.Ft = listView1.Font;
+            if (ctgChg.ShowDialog() == DialogResult.OK)
             {
                 // selIndx indexes dVctg, which is ordered by jun in the same way as the combo
                 // entries after "すべて".
-                long ctgid = Convert.ToInt64(dVctg[wk2.selIndx]["ID"]);
+                long ctgid = Convert.ToInt64(dVctg[ctgChg.selIndx]["ID"]);
 
                 DataView dViewk = new DataView(this.wwtDataSet.mstK, "ctgID=" + ctgid.ToString(), "jun DESC", DataViewRowState.CurrentRows);
                 long lastJun = 0;
@@ -1192,7 +1185,7 @@ namespace WhenWasThat
 
                 }
                 // Adds 1 because combo entry 0 is "すべて".
-                comboBoxCtg.SelectedIndex = wk2.selIndx + 1;
+                comboBoxCtg.SelectedIndex = ctgChg.selIndx + 1;
                 Dsplist();
 
             }
@@ -1273,7 +1266,7 @@ namespace WhenWasThat
                         for (int i = fromIdx; i < toIdx ; i++)
                         {
                             dvrow0 = dVList[i];
-                           Int64 c10 = Convert.ToInt64(dvrow0["jun"]);
+                           Int64 rowJun = Convert.ToInt64(dvrow0["jun"]);
                             DataRow upRow1= this.wwtDataSet.mstK.Rows.Find(dvrow0["ID"]);
                             upRow1.BeginEdit();
                             upRow1["jun"] = ztjun;
@@ -1282,7 +1275,7 @@ namespace WhenWasThat
                             dvrow0.BeginEdit();
                             dvrow0["jun"] = ztjun;
                             dvrow0.EndEdit();
-                            ztjun = c10;
+                            ztjun = rowJun;
 
 
                         }
@@ -1314,7 +1307,7 @@ namespace WhenWasThat
                         for (int i = fromIdx-1; i >= toIdx; i--)
                         {
                             dvrow0 = dVList[i];
-                            Int64 c10 = Convert.ToInt64(dvrow0["jun"]);
+                            Int64 rowJun = Convert.ToInt64(dvrow0["jun"]);
                             dvrow0.BeginEdit();
                             dvrow0["jun"] = ztjun;
                             dvrow0.EndEdit();
@@ -1322,7 +1315,7 @@ namespace WhenWasThat
                             upRow1.BeginEdit();
                             upRow1["jun"] = ztjun;
                             upRow1.EndEdit();
-                            ztjun = c10;
+                            ztjun = rowJun;
 
 
                         }
@@ -1358,7 +1351,7 @@ namespace WhenWasThat
             //マウスカーソルの表示を次のどれにするか
             //Copy、Move、Scroll、All、Link、None
             listView1.DoDragDrop(
-                (System.Windows.Forms.ListViewItem)e.Item,
+                e.Item,
                 DragDropEffects.Move);
         }
 
